@@ -77,6 +77,12 @@ namespace DAL.Tests
 			AdministratorView loaded = this.Load(new GuidIdentity(typeof(AdministratorView), admin.UserId));
 			Assert.Equal("ada", loaded.UserName);
 			Assert.Equal(ColumnDefault, loaded.LastLoginDate);
+
+			AdministratorView twin = (AdministratorView)this.pm.CreateInstance(typeof(AdministratorView));
+			twin.UserId = admin.UserId;
+			twin.UserName = "alan";
+			Assert.Throws<InvalidOperationException>(() => this.pm.Commit());
+			Assert.Equal("ada", this.Load(new GuidIdentity(typeof(AdministratorView), admin.UserId)).UserName);
 		}
 
 		[Fact]
@@ -93,6 +99,10 @@ namespace DAL.Tests
 			this.pm.Commit();
 			Assert.Equal("ada", first.UserName);
 			Assert.Equal("countess@example.org", first.Email);
+
+			first.Comment = "first";
+			this.pm.Commit();
+			Assert.Equal("countess", this.Load(id).UserName);
 		}
 
 		[Fact]
@@ -126,6 +136,9 @@ namespace DAL.Tests
 			loaded.UserId = key;
 			Assert.Equal(id, loaded.OpenAccessEnhancedGetObjectId());
 			Assert.Equal(key, ((GuidIdentity)loaded.OpenAccessEnhancedGetTransactionalObjectId()).getKey());
+			this.pm.Commit();
+			Assert.Equal("ada", this.Load(new GuidIdentity(typeof(AdministratorView), key)).UserName);
+			Assert.Throws<KeyNotFoundException>(() => this.pm.GetObjectById(id));
 		}
 
 		[Fact]

@@ -35,8 +35,9 @@ namespace Telerik.OpenAccess.RT
 		}
 
 		/// <summary>
-		/// Removes a deleted instance's row, or writes every slot of a new or changed one under its
-		/// current key, loading first what is not loaded yet; then nothing is new, dirty or deleted.
+		/// Removes a deleted instance's row, or writes a new one's every slot, or a changed one's
+		/// dirty slots over its stored row, under its current key, moving the row when the key has
+		/// changed; a key that another row holds fails. Then nothing is new, dirty or deleted.
 		/// </summary>
 		internal void Commit(PersistenceCapable pc, Dictionary<object, object[]> rows)
 		{
@@ -53,7 +54,18 @@ namespace Telerik.OpenAccess.RT
 				for (int i = 0; i < slots.Length; i++)
 					slots[i] = i;
 				pc.OpenAccessEnhancedProvideFields(slots);
-				this.oid = pc.OpenAccessEnhancedNewObjectIdInstance();
+				object key = pc.OpenAccessEnhancedNewObjectIdInstance();
+				if (!key.Equals(this.oid) && rows.ContainsKey(key))
+					throw new InvalidOperationException("A row is already stored under this object id.");
+				if (!this.newObject)
+				{
+					object[] row = this.manager.Row(this.oid);
+					for (int i = 0; i < row.Length; i++)
+						if (!this.dirty[i])
+							this.provided[i] = row[i];
+					rows.Remove(this.oid);
+				}
+				this.oid = key;
 				rows[this.oid] = this.provided;
 			}
 			this.newObject = false;
