@@ -48,7 +48,6 @@ namespace Telerik.OpenAccess.RT
 			}
 			else if (this.isTransactional(pc))
 			{
-				this.preSerialize(pc);
 				this.provided = new object[this.loaded.Length];
 				int[] slots = new int[this.loaded.Length];
 				for (int i = 0; i < slots.Length; i++)
