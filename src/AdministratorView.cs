@@ -1484,10 +1484,10 @@ namespace DAL
 		/// </summary>
 		static AdministratorView()
 		{
-			// Must equal the length of the fields array and the 29 in
-			// OpenAccessEnhancedGetManagedFieldCount.
+			// The length of the fields array, and the count that
+			// OpenAccessEnhancedGetManagedFieldCount adds to the inherited one.
 			OpenAccessEnhancedSlotCount = 29;
-			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[29];
+			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fields[0] = typeof(AdministratorView).GetField("administratorFirstName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[1] = typeof(AdministratorView).GetField("administratorId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[2] = typeof(AdministratorView).GetField("administratorLastName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -1532,7 +1532,7 @@ namespace DAL
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 29 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		/// <summary>
